@@ -202,11 +202,13 @@ public class ChoiceList : MonoBehaviour {
 			StaticVar.used5=true;
 		}
 		
-		// onResult and retry are static and outlive the scene load. Clearing onResult first keeps
-		// the replay button from showing at once afterwards. retry stays true.
+		// onResult and retry are static and outlive the scene load. Clearing onResult, and role5 so
+		// that the result is not drawn again before the load, keeps the replay button from showing
+		// at once afterwards. retry stays true.
 		if (onResult && GUI.Button(new Rect(Screen.width/1.2f,(Screen.height/2+Screen.height/10),(Screen.width/2.5f), (Screen.height/2.5f)),texReplay,style2) ) {
 			retry = true;
 			onResult = false;
+			StaticVar.role5 = false;
 			// This reloads build scene index 2, while ChoiceList1 loads index 1.
 			Application.LoadLevel(2);
 		}
