@@ -27,6 +27,7 @@ public static class Engine
 		coroutines.Clear();
 		started = false;
 		GUI.drawn.Clear();
+		screen = "";
 	}
 
 	// A line is the text of a button (or its texture's name) to click, "escape" to hold Escape,
