@@ -11,7 +11,7 @@ using UnityEngine;
 public static class Engine
 {
 	public static int scene;
-	static readonly GameObject[] lasting = Scenes.Audio();
+	static readonly List<GameObject> lasting = Scenes.Audio();
 	static List<MonoBehaviour> behaviours = new List<MonoBehaviour>();
 	static readonly List<IEnumerator> coroutines = new List<IEnumerator>();
 	static bool started;
@@ -19,8 +19,10 @@ public static class Engine
 
 	public static void Load(int level)
 	{
+		// Read before the clearing: the first read makes the Audio object.
+		List<GameObject> keep = lasting;
 		GameObject.all.Clear();
-		GameObject.all.AddRange(lasting);
+		GameObject.all.AddRange(keep);
 		Scenes.Build(level);
 		scene = level;
 		behaviours = GameObject.all.SelectMany(o => o.GetComponents(typeof(MonoBehaviour))).Cast<MonoBehaviour>().ToList();

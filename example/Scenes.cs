@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using UnityEngine;
 
 // The three scenes of the game, built as the engine would load them, with the inspector values
@@ -6,16 +7,17 @@ public static class Scenes
 {
 	static readonly string[] clips = { "Applause1", "Bouton1", "Bouton2", "Bouton3", "Bouton4", "Bouton5", "Bouton6", "Loose" };
 
-	public static GameObject[] Audio()
+	public static List<GameObject> Audio()
 	{
-		GameObject audio = new GameObject("Audio");
+		List<GameObject> made = new List<GameObject> { new GameObject("Audio") };
 		foreach (string clip in clips)
 		{
 			GameObject sound = new GameObject(clip);
-			sound.transform.parent = audio.transform;
+			sound.transform.parent = made[0].transform;
 			sound.AddComponent<AudioSource>();
+			made.Add(sound);
 		}
-		return GameObject.all.ToArray();
+		return made;
 	}
 
 	public static void Build(int level)
