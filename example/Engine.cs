@@ -38,7 +38,6 @@ public static class Engine
 	{
 		line = line.Trim();
 		Input.held.Clear();
-		GUI.click = null;
 		if (line == "escape")
 			Input.held.Add(line);
 		else if (line != "")
