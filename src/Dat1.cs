@@ -63,8 +63,8 @@ public class Dat1 : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Verdict column of the row picked by loc. Only the first three picks reach loc, so a fourth
-	/// element has no effect on which row is read here.
+	/// Verdict column of the row picked by loc. With all four picks, loc lands on the show's own
+	/// row.
 	/// </summary>
 	public static string getSuccess(object ints)
 	{
@@ -90,10 +90,9 @@ public class Dat1 : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Turns up to three picks into a row index by weighting them as base-3 digits: 27, 9 and 3.
+	/// Turns up to four picks into a row index by weighting them as base-3 digits: 27, 9, 3 and 1.
 	/// Example: [2, 1, 0] gives 2*27 + 1*9 + 0*3 = 63, the "D'enquête" genre block. An empty list
-	/// gives 0. The last weight is 3, not 1, because the fourth level, the location, is added as an
-	/// offset by the callers.
+	/// gives 0. With fewer than four picks, getChoices adds the offset of each option to the block.
 	/// </summary>
 	public static int loc(object ints)
 	{
@@ -114,6 +113,10 @@ public class Dat1 : MonoBehaviour
 		if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length"), 3)))
 		{
 			num = (int)RuntimeServices.UnboxInt32(RuntimeServices.InvokeBinaryOperator("op_Addition", num, RuntimeServices.InvokeBinaryOperator("op_Multiply", RuntimeServices.GetSlice(ints, string.Empty, new object[] { 2 }), Math.Pow(3, 1))));
+		}
+		if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length"), 4)))
+		{
+			num = (int)RuntimeServices.UnboxInt32(RuntimeServices.InvokeBinaryOperator("op_Addition", num, RuntimeServices.InvokeBinaryOperator("op_Multiply", RuntimeServices.GetSlice(ints, string.Empty, new object[] { 3 }), Math.Pow(3, 0))));
 		}
 		return num;
 	}

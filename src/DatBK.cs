@@ -71,17 +71,11 @@ public class DatBK : MonoBehaviour
 
 	/// <summary>
 	/// Turns the picks into the index of the first row of their block. Each pick is weighted by the
-	/// number of rows beneath it: 27 per type, 9 per genre and 3 per cast. For example, a second
-	/// pick of 2 and a third pick of 1 add 2*9 + 1*3 = 21. Picks past the third are not added here,
-	/// because the location offset comes from the stride in getChoices.
+	/// number of rows beneath it: 27 per type, 9 per genre, 3 per cast and 1 per location. For
+	/// example, a second pick of 2 and a third pick of 1 add 2*9 + 1*3 = 21.
 	/// </summary>
 	public static int loc(System.Object ints)
 	{
-		if (getLength(ints) > 0)
-		{
-			Boo.Lang.Runtime.RuntimeServices.SetSlice(ints, "", new object[] { 0, 0 });
-		}
-
 		// An empty array leaves the index at 0, the first row of the table.
 		int localisation = 0;
 		
@@ -98,6 +92,11 @@ public class DatBK : MonoBehaviour
 		if (getLength(ints) >= 3)
 		{
 			localisation = (int)(localisation + getElement(ints, 2) * System.Math.Pow(3, 1));
+		}
+		
+		if (getLength(ints) >= 4)
+		{
+			localisation = (int)(localisation + getElement(ints, 3) * System.Math.Pow(3, 0));
 		}
 		return localisation;
 	}

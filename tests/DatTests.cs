@@ -13,5 +13,9 @@ public class DatTests
 		Assert.Equal("Succès mitigé", Dat.getSuccess(show));
 		Assert.Equal("48%", Dat.getScore(show));
 		Assert.Equal("Iguanes forains ? Reportage bizarre mais qui en a interessé plus d'un.", Dat.getResult(show));
+		Assert.Equal("48%", Dat1.getScore(show));
+		Assert.Equal("48%", DatBK.getScore(show));
+		Assert.Equal(new[] { "Horreur", "Policier", "Sitcom" }, DatBK.getChoices(format));
+		Assert.Equal(new[] { 2, 0, 1, 2 }, show);
 	}
 }
