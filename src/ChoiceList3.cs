@@ -35,8 +35,10 @@ public class ChoiceList3 : MonoBehaviour
 	public virtual void Start()
 	{
 		// Screen positions are computed once at start, so the buttons do not follow the posts if
-		// the camera or the posts move afterwards.
+		// the camera or the posts move afterwards. GUI rects count y from the top, screen points
+		// from the bottom, so poste1Pos, which anchors the buttons, is turned over.
 		this.poste1Pos = camera.WorldToScreenPoint(this.post1.position);
+		this.poste1Pos.y = Screen.height - this.poste1Pos.y;
 		this.poste2Pos = camera.WorldToScreenPoint(this.post2.position);
 		this.poste3Pos = camera.WorldToScreenPoint(this.post3.position);
 		this.poste4Pos = camera.WorldToScreenPoint(this.post4.position);

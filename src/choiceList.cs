@@ -36,8 +36,10 @@ public class ChoiceList : MonoBehaviour {
 	// Use this for initialization
 	public virtual void Start () {
 		// Screen positions are taken once in Start, so moving the camera or resizing the window
-		// later does not move the GUI. Only poste1Pos anchors the layout below.
+		// later does not move the GUI. Only poste1Pos anchors the layout below, so its y is turned
+		// to count from the top as GUI rects do; screen points count from the bottom.
 		poste1Pos = camera.WorldToScreenPoint(post1.position);
+		poste1Pos.y = Screen.height - poste1Pos.y;
 		poste2Pos = camera.WorldToScreenPoint(post2.position);
 		poste3Pos = camera.WorldToScreenPoint(post3.position);
 		poste4Pos = camera.WorldToScreenPoint(post4.position);

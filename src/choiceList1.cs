@@ -35,8 +35,10 @@ public class ChoiceList1 : MonoBehaviour {
 	// Use this for initialization
 	public virtual void Start () {
 		// The positions are computed once, so the buttons do not follow later camera moves or
-		// resizes. Only poste1Pos is used in OnGUI.
+		// resizes. Only poste1Pos is used in OnGUI, so its y is turned to count from the top as
+		// GUI rects do; screen points count from the bottom.
 		poste1Pos = camera.WorldToScreenPoint(post1.position);
+		poste1Pos.y = Screen.height - poste1Pos.y;
 		poste2Pos = camera.WorldToScreenPoint(post2.position);
 		poste3Pos = camera.WorldToScreenPoint(post3.position);
 		poste4Pos = camera.WorldToScreenPoint(post4.position);

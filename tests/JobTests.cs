@@ -61,6 +61,24 @@ public class JobTests
 	}
 
 	[Fact]
+	public void DialogueStandsAtItsPostAboveTheCentre()
+	{
+		Player.Begin(2);
+		ChoiceList dialogue = (ChoiceList)GameObject.Find("Main Camera").GetComponent(typeof(ChoiceList));
+		dialogue.post1.position = new Vector3(-2, 2, 0);
+		dialogue.Start();
+		Player.Play("Type d'émission");
+		Assert.Equal(180, GUI.drawn.Find(control => control.text == "Tv Réalité").position.y);
+		ChoiceList1 older = dialogue.gameObject.AddComponent<ChoiceList1>();
+		older.post1 = older.post2 = older.post3 = older.post4 = older.post5 = dialogue.post1;
+		older.Start();
+		ChoiceList3 oldest = dialogue.gameObject.AddComponent<ChoiceList3>();
+		oldest.post1 = oldest.post2 = oldest.post3 = oldest.post4 = oldest.post5 = dialogue.post1;
+		oldest.Start();
+		Assert.Equal(new[] { 180f, 180f }, new[] { older.poste1Pos.y, oldest.poste1Pos.y });
+	}
+
+	[Fact]
 	public void EscapeClearsThePicksAndReturnsToTheMenu()
 	{
 		Player.Begin(2);
