@@ -27,12 +27,6 @@ namespace Boo.Lang.Runtime
 			return Indexed(target, name)[Convert.ToInt32(args[0])];
 		}
 
-		// The last argument is the value; the one before it the index.
-		public static void SetSlice(object target, string name, object[] args)
-		{
-			Indexed(target, name)[Convert.ToInt32(args[0])] = args[args.Length - 1];
-		}
-
 		static IList Indexed(object target, string name)
 		{
 			return (IList)(name == string.Empty ? target : UnityScript.Lang.UnityRuntimeServices.GetProperty(target, name));
