@@ -62,10 +62,9 @@ public class StaticVar : MonoBehaviour
 	
 	public void Update()
 	{
-	    bool resetForCheese = true;
 		// Resets while Escape is held or once per retry request. Clearing retry afterwards stops
 		// the reset repeating every frame.
-		if( Input.GetKey("escape") || ChoiceList.retry == resetForCheese ) 
+		if( Input.GetKey("escape") || ChoiceList.retry ) 
 		{
 			role1 = false;
 			role2 = false;
