@@ -37,10 +37,9 @@ public class ChoiceList2 : MonoBehaviour {
 	/// stage flags are on at once, their buttons overlap.
 	/// </summary>
 	public virtual void  OnGUI() {
-		bool isOn = true;
 		object choiceA = null;
 		
-		if (StaticVar.role1 == isOn) {
+		if (StaticVar.role1) {
 			choiceA = new object[0];
 			
 			// No click sound plays and no style is passed, so the buttons use the default skin.
@@ -62,7 +61,7 @@ public class ChoiceList2 : MonoBehaviour {
 			}
 		}
 		
-		if (StaticVar.role2 == isOn && StaticVar.indexRole1 != 9) {
+		if (StaticVar.role2 && StaticVar.indexRole1 != 9) {
 			// Each stage passes the indices chosen so far, one more per stage.
 			choiceA = new int[] {StaticVar.indexRole1};
 			
@@ -81,7 +80,7 @@ public class ChoiceList2 : MonoBehaviour {
 			}
 		}
 		
-		if (StaticVar.role3 == isOn && StaticVar.indexRole1 != 9) {
+		if (StaticVar.role3 && StaticVar.indexRole1 != 9) {
 			choiceA = new int[] {StaticVar.indexRole1,StaticVar.indexRole2};
 			
 			if (GUI.Button(new Rect(200,400,80,20), Dat.getChoice1(choiceA)) ) {
@@ -99,7 +98,7 @@ public class ChoiceList2 : MonoBehaviour {
 			}
 		}
 		
-		if (StaticVar.role4 == isOn && StaticVar.indexRole1 != 9) {
+		if (StaticVar.role4 && StaticVar.indexRole1 != 9) {
 			choiceA = new int[] {StaticVar.indexRole1, StaticVar.indexRole2, StaticVar.indexRole3};
 			
 			if (GUI.Button(new Rect(200,400,80,20), Dat.getChoice1(choiceA)) ) {
@@ -119,7 +118,7 @@ public class ChoiceList2 : MonoBehaviour {
 		
 		// The last stage offers a fifth pick that sets indexRole5 and StaticVar.used5 instead of
 		// showing a result. Nothing in this class sets onAir or onResult.
-		if (StaticVar.role5 == isOn && StaticVar.indexRole1 != 9) {
+		if (StaticVar.role5 && StaticVar.indexRole1 != 9) {
 			choiceA = new int[] {StaticVar.indexRole1, StaticVar.indexRole2, StaticVar.indexRole3,StaticVar.indexRole4};
 			
 			if (GUI.Button(new Rect(200,400,80,20), Dat.getChoice1(choiceA)) ) {

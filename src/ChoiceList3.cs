@@ -52,13 +52,10 @@ public class ChoiceList3 : MonoBehaviour
 	
 	public virtual void OnGUI()
 	{
-	    // Each role flag is compared with this local true, so the check is the same as testing the
-	    // flag itself.
-	    bool active = true;
 		object choicePath = null;
 		GUI.skin.box.wordWrap = true;	
 		GUI.skin.button.wordWrap = true;
-		if(StaticVar.role1 == active)
+		if(StaticVar.role1)
 		{
 			// The first step uses an empty path, meaning the top-level choices.
 			choicePath = new object[0];
@@ -99,7 +96,7 @@ public class ChoiceList3 : MonoBehaviour
 		}
 		// Each later step shows only when its own role flag is set and the previous index is not
 		// 9, so 9 acts as the "not chosen yet" value for indexRole1 to indexRole4.
-		if(StaticVar.role2 == active && StaticVar.indexRole1 != 9)
+		if(StaticVar.role2 && StaticVar.indexRole1 != 9)
 		{
 			// The path grows by one index per step, so the category step asks Dat for choices
 			// under the chosen programme type, and step four passes all three earlier indices.
@@ -130,7 +127,7 @@ public class ChoiceList3 : MonoBehaviour
 				}	
 			}
 		}
-		if(StaticVar.role3 == active && StaticVar.indexRole2 != 9)
+		if(StaticVar.role3 && StaticVar.indexRole2 != 9)
 		{
 			choicePath = new int[] { StaticVar.indexRole1, StaticVar.indexRole2 };
 			GUI.Box(new Rect(this.poste1Pos.x, this.poste1Pos.y - (Screen.height / 5), Screen.width / 2.5f, Screen.height / 5), "Je vous ai sélectionné des comédiens, \nje vous laisse choisir.", style13);
@@ -159,7 +156,7 @@ public class ChoiceList3 : MonoBehaviour
 				}	
 			}
 		}
-		if(StaticVar.role4 == active && StaticVar.indexRole3 != 9)
+		if(StaticVar.role4 && StaticVar.indexRole3 != 9)
 		{
 			choicePath = new int[] { StaticVar.indexRole1, StaticVar.indexRole2, StaticVar.indexRole3 };
 			GUI.Box(new Rect(this.poste1Pos.x, this.poste1Pos.y - (Screen.height / 5), Screen.width / 2.5f, Screen.height / 5), "La prod' nous propose trois lieu possible ...", style13);
@@ -192,7 +189,7 @@ public class ChoiceList3 : MonoBehaviour
 				}	
 			}			
 		}
-		if(StaticVar.role5 == active && StaticVar.indexRole4 != 9)
+		if(StaticVar.role5 && StaticVar.indexRole4 != 9)
 		{
 			choicePath = new int[] { StaticVar.indexRole1, StaticVar.indexRole2, StaticVar.indexRole3, StaticVar.indexRole4 };
 		    // Result, score and success boxes sit at a fixed x of 200 pixels and stack downward:

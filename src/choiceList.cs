@@ -56,14 +56,13 @@ public class ChoiceList : MonoBehaviour {
 	/// drawn on every call, and two stages can show together.
 	/// </summary>
 	public virtual void  OnGUI () {
-		bool isOn = true;
 		object choiceA = null;
 		
 		// This changes the shared skin, so word wrap also applies to every later default-styled
 		// box and button drawn in the frame.
 		GUI.skin.box.wordWrap = true;
 		GUI.skin.button.wordWrap = true;
-		if (StaticVar.role1 == isOn) {
+		if (StaticVar.role1) {
 			// The first stage passes an empty array; each later stage passes the indices chosen so
 			// far in stage order, one more per stage.
 			choiceA = new object[0];
@@ -101,7 +100,7 @@ public class ChoiceList : MonoBehaviour {
 
 		}
 		
-		if (StaticVar.role2 == isOn && StaticVar.indexRole1 != 9) {
+		if (StaticVar.role2 && StaticVar.indexRole1 != 9) {
 			choiceA = new int[] {StaticVar.indexRole1};
 			
 			GUI.Box(new Rect(poste1Pos.x, poste1Pos.y - (Screen.height/5), (Screen.width/2.5f), (Screen.height/5)), "Il me faudrait une catégorie pour l'émission",style13);
@@ -124,7 +123,7 @@ public class ChoiceList : MonoBehaviour {
 			}
 		}
 		
-		if (StaticVar.role3 == isOn && StaticVar.indexRole2 != 9) {
+		if (StaticVar.role3 && StaticVar.indexRole2 != 9) {
 			choiceA = new int[] {StaticVar.indexRole1, StaticVar.indexRole2};
 			
 			GUI.Box(new Rect(poste1Pos.x, poste1Pos.y - (Screen.height/5), (Screen.width/2.5f), (Screen.height/5)), "Je vous ai sélectionné des comédiens, \nje vous laisse choisir.", style13);
@@ -147,7 +146,7 @@ public class ChoiceList : MonoBehaviour {
 			}
 		}
 		
-		if (StaticVar.role4 == isOn && StaticVar.indexRole3 != 9) {
+		if (StaticVar.role4 && StaticVar.indexRole3 != 9) {
 			choiceA = new int[] {StaticVar.indexRole1, StaticVar.indexRole2, StaticVar.indexRole3};
 			
 			GUI.Box(new Rect(poste1Pos.x, poste1Pos.y - (Screen.height/5), (Screen.width/2.5f), (Screen.height/5)), "La prod' nous propose trois lieu possible ...",style13);
@@ -174,7 +173,7 @@ public class ChoiceList : MonoBehaviour {
 			}
 		}
 		
-		if (StaticVar.role5 == isOn && StaticVar.indexRole4 != 9) {
+		if (StaticVar.role5 && StaticVar.indexRole4 != 9) {
 			choiceA = new int[] {StaticVar.indexRole1,StaticVar.indexRole2, StaticVar.indexRole3, StaticVar.indexRole4};
 			
 	

@@ -55,14 +55,13 @@ public class ChoiceList1 : MonoBehaviour {
 	/// call. There are no host boxes here, only the three buttons per stage.
 	/// </summary>
 	public virtual void  OnGUI() {
-		bool isOn = true;
 		object choiceA = null;
 		
 		// This changes the shared skin, which affects every later default-styled box and button,
 		// including the result boxes below.
 		GUI.skin.box.wordWrap = true;
 		GUI.skin.button.wordWrap = true;
-		if (StaticVar.role1 == isOn) {
+		if (StaticVar.role1) {
 			// An empty array for the first stage. Later stages pass the indices picked so far, in
 			// stage order.
 			choiceA = new object[0];
@@ -93,7 +92,7 @@ public class ChoiceList1 : MonoBehaviour {
 
 		}
 		
-		if (StaticVar.role2 == isOn && StaticVar.indexRole1 != 9) {
+		if (StaticVar.role2 && StaticVar.indexRole1 != 9) {
 			choiceA = new int[] {StaticVar.indexRole1};
 			
 			if (GUI.Button(new Rect(poste1Pos.x, poste1Pos.y, (Screen.width/2.5f), (Screen.height/10)), Dat.getChoice1(choiceA), style3) ) {
@@ -114,7 +113,7 @@ public class ChoiceList1 : MonoBehaviour {
 			}
 		}
 		
-		if (StaticVar.role3 == isOn && StaticVar.indexRole2 != 9) {
+		if (StaticVar.role3 && StaticVar.indexRole2 != 9) {
 			choiceA = new int[] {StaticVar.indexRole1, StaticVar.indexRole2};
 			
 			if (GUI.Button(new Rect(poste1Pos.x, poste1Pos.y, (Screen.width/2.5f), (Screen.height/10)), Dat.getChoice1(choiceA), style3) ) {
@@ -135,7 +134,7 @@ public class ChoiceList1 : MonoBehaviour {
 			}
 		}
 		
-		if (StaticVar.role4 == isOn && StaticVar.indexRole3 != 9) {
+		if (StaticVar.role4 && StaticVar.indexRole3 != 9) {
 			choiceA = new int[] {StaticVar.indexRole1, StaticVar.indexRole2, StaticVar.indexRole3};
 			
 			if (GUI.Button(new Rect(poste1Pos.x, poste1Pos.y, (Screen.width/2.5f), (Screen.height/10)), Dat.getChoice1(choiceA), style3) ) {
@@ -160,7 +159,7 @@ public class ChoiceList1 : MonoBehaviour {
 			}
 		}
 		
-		if (StaticVar.role5 == isOn && StaticVar.indexRole4 != 9) {
+		if (StaticVar.role5 && StaticVar.indexRole4 != 9) {
 			choiceA = new int[] {StaticVar.indexRole1, StaticVar.indexRole2, StaticVar.indexRole3,StaticVar.indexRole4};
 			
 			// These are fixed pixel rects with the default skin, so they do not scale with the
