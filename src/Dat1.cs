@@ -27,13 +27,13 @@ public class Dat1 : MonoBehaviour
 		// The first row of a block is the only row that carries its label in that column. Siblings
 		// are therefore one step apart, never adjacent. Reading adjacent rows would hit the empty
 		// filler cells.
-		string str = Dat1.datas()[Dat1.loc(ints)][(int)RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length"))];
+		string str = Dat1.datas()[Dat1.loc(ints)][RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length"))];
 		// The step comes from 3 - Length, so the picks must hold between 0 and 3 elements. Each
 		// element must be 0, 1 or 2, or the row index leaves the 0..80 range.
-		string str1 = Dat1.datas()[Dat1.loc(ints) + (int)Math.Pow(3, (double)RuntimeServices.UnboxDouble(RuntimeServices.InvokeBinaryOperator("op_Subtraction", 3, UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length"))))][(int)RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length"))];
+		string str1 = Dat1.datas()[Dat1.loc(ints) + (int)Math.Pow(3, RuntimeServices.UnboxDouble(RuntimeServices.InvokeBinaryOperator("op_Subtraction", 3, UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length"))))][RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length"))];
 		// Step times 2 reaches the last sibling. For length 0 that is row 54, the last format
 		// block.
-		string str2 = Dat1.datas()[Dat1.loc(ints) + (int)Math.Pow(3, (double)RuntimeServices.UnboxDouble(RuntimeServices.InvokeBinaryOperator("op_Subtraction", 3, UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length")))) * 2][(int)RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length"))];
+		string str2 = Dat1.datas()[Dat1.loc(ints) + (int)Math.Pow(3, RuntimeServices.UnboxDouble(RuntimeServices.InvokeBinaryOperator("op_Subtraction", 3, UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length")))) * 2][RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length"))];
 		return new string[] { str, str1, str2 };
 	}
 
@@ -43,7 +43,7 @@ public class Dat1 : MonoBehaviour
 	/// </summary>
 	public static string getChoice1(object ints)
 	{
-		return Dat1.datas()[Dat1.loc(ints) + (int)Math.Pow(3, (double)RuntimeServices.UnboxDouble(RuntimeServices.InvokeBinaryOperator("op_Subtraction", 3, UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length")))) * 0][(int)RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length"))];
+		return Dat1.datas()[Dat1.loc(ints) + (int)Math.Pow(3, RuntimeServices.UnboxDouble(RuntimeServices.InvokeBinaryOperator("op_Subtraction", 3, UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length")))) * 0][RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length"))];
 	}
 
 	/// <summary>
@@ -51,7 +51,7 @@ public class Dat1 : MonoBehaviour
 	/// </summary>
 	public static string getChoice2(object ints)
 	{
-		return Dat1.datas()[Dat1.loc(ints) + (int)Math.Pow(3, (double)RuntimeServices.UnboxDouble(RuntimeServices.InvokeBinaryOperator("op_Subtraction", 3, UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length")))) * 1][(int)RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length"))];
+		return Dat1.datas()[Dat1.loc(ints) + (int)Math.Pow(3, RuntimeServices.UnboxDouble(RuntimeServices.InvokeBinaryOperator("op_Subtraction", 3, UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length")))) * 1][RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length"))];
 	}
 
 	/// <summary>
@@ -59,7 +59,7 @@ public class Dat1 : MonoBehaviour
 	/// </summary>
 	public static string getChoice3(object ints)
 	{
-		return Dat1.datas()[Dat1.loc(ints) + (int)Math.Pow(3, (double)RuntimeServices.UnboxDouble(RuntimeServices.InvokeBinaryOperator("op_Subtraction", 3, UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length")))) * 2][(int)RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length"))];
+		return Dat1.datas()[Dat1.loc(ints) + (int)Math.Pow(3, RuntimeServices.UnboxDouble(RuntimeServices.InvokeBinaryOperator("op_Subtraction", 3, UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length")))) * 2][RuntimeServices.UnboxInt32(UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length"))];
 	}
 
 	/// <summary>
@@ -104,19 +104,19 @@ public class Dat1 : MonoBehaviour
 			// The elements are read through dynamic slicing and operators, so ints can be any
 			// indexable object with a Length. The product is a double because Math.Pow returns
 			// one, and it is converted back to int through UnboxInt32.
-			num = (int)RuntimeServices.UnboxInt32(RuntimeServices.InvokeBinaryOperator("op_Addition", num, RuntimeServices.InvokeBinaryOperator("op_Multiply", RuntimeServices.GetSlice(ints, string.Empty, new object[] { 0 }), Math.Pow(3, 3))));
+			num = RuntimeServices.UnboxInt32(RuntimeServices.InvokeBinaryOperator("op_Addition", num, RuntimeServices.InvokeBinaryOperator("op_Multiply", RuntimeServices.GetSlice(ints, string.Empty, new object[] { 0 }), Math.Pow(3, 3))));
 		}
 		if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length"), 2)))
 		{
-			num = (int)RuntimeServices.UnboxInt32(RuntimeServices.InvokeBinaryOperator("op_Addition", num, RuntimeServices.InvokeBinaryOperator("op_Multiply", RuntimeServices.GetSlice(ints, string.Empty, new object[] { 1 }), Math.Pow(3, 2))));
+			num = RuntimeServices.UnboxInt32(RuntimeServices.InvokeBinaryOperator("op_Addition", num, RuntimeServices.InvokeBinaryOperator("op_Multiply", RuntimeServices.GetSlice(ints, string.Empty, new object[] { 1 }), Math.Pow(3, 2))));
 		}
 		if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length"), 3)))
 		{
-			num = (int)RuntimeServices.UnboxInt32(RuntimeServices.InvokeBinaryOperator("op_Addition", num, RuntimeServices.InvokeBinaryOperator("op_Multiply", RuntimeServices.GetSlice(ints, string.Empty, new object[] { 2 }), Math.Pow(3, 1))));
+			num = RuntimeServices.UnboxInt32(RuntimeServices.InvokeBinaryOperator("op_Addition", num, RuntimeServices.InvokeBinaryOperator("op_Multiply", RuntimeServices.GetSlice(ints, string.Empty, new object[] { 2 }), Math.Pow(3, 1))));
 		}
 		if (RuntimeServices.ToBool(RuntimeServices.InvokeBinaryOperator("op_GreaterThanOrEqual", UnityScript.Lang.UnityRuntimeServices.GetProperty(ints, "Length"), 4)))
 		{
-			num = (int)RuntimeServices.UnboxInt32(RuntimeServices.InvokeBinaryOperator("op_Addition", num, RuntimeServices.InvokeBinaryOperator("op_Multiply", RuntimeServices.GetSlice(ints, string.Empty, new object[] { 3 }), Math.Pow(3, 0))));
+			num = RuntimeServices.UnboxInt32(RuntimeServices.InvokeBinaryOperator("op_Addition", num, RuntimeServices.InvokeBinaryOperator("op_Multiply", RuntimeServices.GetSlice(ints, string.Empty, new object[] { 3 }), Math.Pow(3, 0))));
 		}
 		return num;
 	}
